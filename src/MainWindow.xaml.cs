@@ -62,10 +62,10 @@ namespace SecurityAccessDemo
 
                 //Reading Permission for Bar group 1
                 string AccessType = dtMenus.Select("Menus='Group 1'")[0]["AccessType"].ToString();
-                ((XamOutlookBar)this.xamOutlookBar1).Groups[0].Tag = AccessType;
+                xamOutlookBar1.Groups[0].Tag = AccessType;
                 //Reading Permission for Bar group 2
                 string AccessType1 = dtMenus.Select("Menus='Group 2'")[0]["AccessType"].ToString();
-                ((XamOutlookBar)this.xamOutlookBar1).Groups[1].Tag = AccessType1;
+                xamOutlookBar1.Groups[1].Tag = AccessType1;
 
             }
             catch (Exception ex)
@@ -149,9 +149,9 @@ namespace SecurityAccessDemo
                             //Attach Usercntrl for form
                             usrCtrl1 = new UserControl2();
                             //Attach Permission attributes with usercontrol
-                            ((UserControl2)usrCtrl1).Tag = AccessType;
+                            usrCtrl1.Tag = AccessType;
                             //Permission attribute to form
-                            ((XamOutlookBar)this.xamOutlookBar1).SelectedGroup.Tag = AccessType;
+                            xamOutlookBar1.SelectedGroup.Tag = AccessType;
                             //Add usercontrol to container form
                             grdContainer.Children.Add(usrCtrl1);
                             break;
@@ -173,9 +173,9 @@ namespace SecurityAccessDemo
                             //Attach Usercntrl for form
                             usrCtrl2 = new UserControl1();
                             //Attach Permission attributes with usercontrol
-                            ((UserControl1)usrCtrl2).Tag = AccessType;
+                            usrCtrl2.Tag = AccessType;
                             //Permission attribute to form
-                            ((XamOutlookBar)this.xamOutlookBar1).SelectedGroup.Tag = AccessType;
+                            xamOutlookBar1.SelectedGroup.Tag = AccessType;
                             //Add usercontrol to container form
                             grdContainer.Children.Add(usrCtrl2);
                             break;
