@@ -127,8 +127,8 @@ namespace SecurityAccessDemo
         {
             try
             {
-                UserControl2 usrCtrl1 = null;
-                UserControl1 usrCtrl2 = null;
+                UserControl2 userControl2 = null;
+                UserControl1 userControl1 = null;
                 //check for forms in bar group 1
                 if (xamOutlookBar1.SelectedGroup.Header.ToString() == "Group 1")
                 {
@@ -147,13 +147,13 @@ namespace SecurityAccessDemo
                             //Reading Permission for nodes
                             AccessType = dtMenus.Select("Menus='" + tv.SelectedItem.ToString() + "'")[0]["AccessType"].ToString();
                             //Attach Usercntrl for form
-                            usrCtrl1 = new UserControl2();
+                            userControl2 = new UserControl2();
                             //Attach Permission attributes with usercontrol
-                            usrCtrl1.Tag = AccessType;
+                            userControl2.Tag = AccessType;
                             //Permission attribute to form
                             xamOutlookBar1.SelectedGroup.Tag = AccessType;
                             //Add usercontrol to container form
-                            grdContainer.Children.Add(usrCtrl1);
+                            grdContainer.Children.Add(userControl2);
                             break;
 
                     }
@@ -171,13 +171,13 @@ namespace SecurityAccessDemo
                             //Reading Permission for nodes
                             AccessType = dtMenus.Select("Menus='" + tv.SelectedItem.ToString() + "'")[0]["AccessType"].ToString();
                             //Attach Usercntrl for form
-                            usrCtrl2 = new UserControl1();
+                            userControl1 = new UserControl1();
                             //Attach Permission attributes with usercontrol
-                            usrCtrl2.Tag = AccessType;
+                            userControl1.Tag = AccessType;
                             //Permission attribute to form
                             xamOutlookBar1.SelectedGroup.Tag = AccessType;
                             //Add usercontrol to container form
-                            grdContainer.Children.Add(usrCtrl2);
+                            grdContainer.Children.Add(userControl1);
                             break;
                     }
 
