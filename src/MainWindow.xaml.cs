@@ -61,11 +61,9 @@ namespace SecurityAccessDemo
                 dtMenus.Rows.Add("r", "Read");
 
                 //Reading Permission for Bar group 1
-                string AccessType = dtMenus.Select("Menus='Group 1'")[0]["AccessType"].ToString();
-                xamOutlookBar1.Groups[0].Tag = AccessType;
+                xamOutlookBar1.Groups[0].Tag = dtMenus.Select("Menus='Group 1'")[0]["AccessType"].ToString();
                 //Reading Permission for Bar group 2
-                string AccessType1 = dtMenus.Select("Menus='Group 2'")[0]["AccessType"].ToString();
-                xamOutlookBar1.Groups[1].Tag = AccessType1;
+                xamOutlookBar1.Groups[1].Tag = dtMenus.Select("Menus='Group 2'")[0]["AccessType"].ToString();
 
             }
             catch (Exception ex)
