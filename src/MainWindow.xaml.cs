@@ -22,12 +22,12 @@ namespace SecurityAccessDemo
         /// Permission table of name to access text. The styles compare the text exactly, so only
         /// "Full", "Read" and "NoAccess" change anything.
         /// </summary>
-        System.Data.DataTable dtMenus;
+        DataTable dtMenus;
         public MainWindow()
         {
             InitializeComponent();
             // Must exist before Load, which adds its columns and rows.
-            dtMenus = new System.Data.DataTable();
+            dtMenus = new DataTable();
             //Loading Initial Values
             Load();
             
